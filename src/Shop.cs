@@ -20,8 +20,10 @@ public class Shop : MonoBehaviour
         {
             Loading.LoadScene(ChangeScene.lastSceneName,"Loading");
         }
-        // This runs for every previous scene, the garage included.
-        ChangeScene.StartChange(ChangeScene.lastSceneName, 2f);
+        else
+        {
+            ChangeScene.StartChange(ChangeScene.lastSceneName, 2f);
+        }
     }
 
 
