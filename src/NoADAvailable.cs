@@ -1,5 +1,5 @@
 using UnityEngine;
-using UnityUI = UnityEngine.UI;
+using UnityEngine.UI;
 
 
 public class NoADAvailable : MonoBehaviour
