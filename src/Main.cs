@@ -3,7 +3,7 @@ public class Main
     static Main main = new Main();
     UserData userData = new UserData();
     // The last entry, Time 0, stands for "no next level".
-    LevelData[] levels = { new LevelData { isunlcok = true, Time = 60 }, new LevelData { Time = 90 }, new LevelData() };
+    LevelData[] levels = { new LevelData { isunlock = true, Time = 60 }, new LevelData { Time = 90 }, new LevelData() };
 
     public static Main Sington() { return main; }
     public UserData GetUserData() { return userData; }
@@ -18,6 +18,6 @@ public class UserData
 
 public class LevelData
 {
-    public bool isunlcok;
+    public bool isunlock;
     public int Time;
 }
