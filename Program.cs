@@ -12,5 +12,5 @@ noAd.OnClick();
 System.Console.WriteLine("Info: " + InfoWindowsCtrl.info);
 var shop = new Shop();
 shop.ChangeCoin(100);
-System.Console.WriteLine("Money: " + Main.Sington().GetUserData().money);
+System.Console.WriteLine("Money: " + Main.Singleton().GetUserData().money);
 shop.Back();

@@ -5,7 +5,7 @@ public class Main
     // The last entry, Time 0, stands for "no next level".
     LevelData[] levels = { new LevelData { isunlock = true, Time = 60 }, new LevelData { Time = 90 }, new LevelData() };
 
-    public static Main Sington() { return main; }
+    public static Main Singleton() { return main; }
     public UserData GetUserData() { return userData; }
     public LevelData GetNowLevelData(int level) { return levels[level]; }
 }

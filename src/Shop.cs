@@ -71,6 +71,6 @@ public class Shop : MonoBehaviour
     { 
         MasterAudio.PlaySound("Buy");
         // The count is not range-checked, so a negative count lowers the balance.
-        Main.Sington().GetUserData().money += count;
+        Main.Singleton().GetUserData().money += count;
     } 
 }
